@@ -4,6 +4,7 @@ using System;
 [Serializable]
 public partial class carmove : MonoBehaviour
 {
+	public float speed, turnSpeed;
 	public carmove ()
 	{
 		speed = 5;
